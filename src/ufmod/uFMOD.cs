@@ -1,3 +1,6 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace ufmod
 {
   /// <summary>
@@ -17,5 +20,34 @@ namespace ufmod
     uFMOD_MIN_VOL = 0,
     uFMOD_MAX_VOL = 25,
     uFMOD_DEFAULT_VOL = uFMOD_MAX_VOL
+  }
+
+  /// <summary>
+  /// The calls into the ufmod player DLL that Music makes. The DLL is the ufmod resource, which
+  /// ResDll extracts and loads before the first call.
+  /// </summary>
+  public static class uFMOD
+  {
+    /// <summary>
+    /// With XM_MEMORY the song is read from memory of the given size while it plays. Returns zero
+    /// when the player refuses the song.
+    /// </summary>
+    [DllImport("ufmod.dll", EntryPoint = "uFMOD_PlaySong")]
+    public static extern IntPtr PlaySong(IntPtr song, int size, UFMOD_Flags flags);
+
+    [DllImport("ufmod.dll", EntryPoint = "uFMOD_Pause")]
+    public static extern void Pause();
+
+    [DllImport("ufmod.dll", EntryPoint = "uFMOD_Resume")]
+    public static extern void Resume();
+
+    [DllImport("ufmod.dll", EntryPoint = "uFMOD_StopSong")]
+    public static extern void StopSong();
+
+    /// <summary>
+    /// From uFMOD_MIN_VOL to uFMOD_MAX_VOL.
+    /// </summary>
+    [DllImport("ufmod.dll", EntryPoint = "uFMOD_SetVolume")]
+    public static extern void SetVolume(int volume);
   }
 }

@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+using TrainerConsole;
+
+namespace Dorvalia;
+
+public static class ResDll
+{
+  /// <summary>
+  /// The program's own folder under the temp folder, where the embedded DLLs are written out.
+  /// </summary>
+  private static readonly string Folder = Path.Combine(Path.GetTempPath(), "TrainerConsole");
+
+  public static void ExtractDll(string name, byte[] bytes)
+  {
+    Directory.CreateDirectory(Folder);
+    File.WriteAllBytes(Path.Combine(Folder, name), bytes);
+  }
+
+  /// <summary>
+  /// Once loaded, the DLL is found under its file name by DllImport.
+  /// </summary>
+  public static void LoadDll(string name)
+  {
+    if (Program.LoadLibrary(Path.Combine(Folder, name)) == IntPtr.Zero)
+      throw new DllNotFoundException("Could not load " + name + ".");
+  }
+}
