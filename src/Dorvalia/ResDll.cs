@@ -14,6 +14,9 @@ public static class ResDll
   public static void ExtractDll(string name, byte[] bytes)
   {
     Directory.CreateDirectory(Folder);
+    // A copy that is already loaded is unlinked rather than overwritten in place, as rewriting a
+    // mapped library crashes the process that has it loaded.
+    File.Delete(Path.Combine(Folder, name));
     File.WriteAllBytes(Path.Combine(Folder, name), bytes);
   }
 
