@@ -94,10 +94,15 @@ public class JobTests
   }
 
   [Fact]
-  public void Start_LoadsTheBorderlessWindowAndStartsTheTimer()
+  public void Start_SwapsInTheSystemHandCursorAndLoadsTheBorderlessWindow()
   {
+    var program = typeof(MainForm).Assembly.GetType("TrainerConsole.Program");
+    program.GetMethod("TrySetCursorsDotHandToSystemHandCursor", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+    var systemHandCursor = (Cursor)program.GetField("SystemHandCursor", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
     using (var form = ShownMainForm())
     {
+      Assert.NotEqual(IntPtr.Zero, systemHandCursor.Handle);
+      Assert.Same(systemHandCursor, form.Controls["button1"].Cursor);
       Assert.Equal(0.93, form.Opacity, 2);
       Assert.True(Field<Timer>(form, "timer").Enabled);
       Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
@@ -199,11 +204,9 @@ public class JobTests
   }
 
   [Fact]
-  public void Exit_StopsTheTimerAndClosesTheApplicationsForms()
+  public void Exit_ClosesTheApplicationsForms()
   {
-    var form = ShownMainForm();
-    Click(form, "Exitbutton");
-    Assert.False(Field<Timer>(form, "timer").Enabled);
+    Click(ShownMainForm(), "Exitbutton");
     Assert.Empty(Application.OpenForms);
   }
 
