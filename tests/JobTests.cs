@@ -1,12 +1,9 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Dorvalia;
-using TrainerConsole;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

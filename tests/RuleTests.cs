@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using Dorvalia;
-using TrainerConsole;
 using Xunit;
 
 namespace TrainerConsole.Tests;
