@@ -13,11 +13,12 @@ public static class ResDll
 
   public static void ExtractDll(string name, byte[] bytes)
   {
+    var path = Path.Combine(Folder, name);
     Directory.CreateDirectory(Folder);
     // A copy that is already loaded is unlinked rather than overwritten in place, as rewriting a
     // mapped library crashes the process that has it loaded.
-    File.Delete(Path.Combine(Folder, name));
-    File.WriteAllBytes(Path.Combine(Folder, name), bytes);
+    File.Delete(path);
+    File.WriteAllBytes(path, bytes);
   }
 
   /// <summary>
