@@ -107,8 +107,8 @@ namespace TrainerConsole
     private void Exitbutton_Click(object sender, EventArgs e)
     {
       Console.Beep(); timer.Stop();
-      // Application.Exit is outside the if and runs even when BASSMOD.dll is absent.
-      if (File.Exists("BASSMOD.dll")) Music.StopSong(); Application.Exit();
+      // Application.Exit is outside the if and runs even when ufmod.dll is absent.
+      if (File.Exists(Path.Combine(ResDll.Folder, "ufmod.dll"))) Music.StopSong(); Application.Exit();
     }
 
     private void button1_Click(object sender, EventArgs e)

@@ -19,7 +19,6 @@ internal static class Program
   [DllImport("kernel32.dll")]
   public static extern IntPtr LoadLibrary(string dllToLoad);
 
-  [STAThread]
   private static void TrySetCursorsDotHandToSystemHandCursor()
   {
     try
@@ -33,6 +32,7 @@ internal static class Program
     }
   }
 
+  [STAThread]
   private static void Main()
   {
     Application.EnableVisualStyles();

@@ -26,7 +26,7 @@ public partial class TestForm : Form
       using (var pen = new Pen(Color.Lime))
       {
         graphics.DrawRectangle(pen, 150, 50, 200, 100);
-        var matrix = new Matrix();
+        using var matrix = new Matrix();
         // An appended rotation turns about the client origin (0,0), not the rectangle centre.
         matrix.Rotate(45f, MatrixOrder.Append);
         graphics.Transform = matrix;

@@ -91,11 +91,12 @@ public class JobTests
   }
 
   [Fact]
-  public void Start_SwapsInTheSystemHandCursorAndLoadsTheBorderlessWindow()
+  public void Start_RunsMainInASingleThreadedApartmentSwapsInTheSystemHandCursorAndLoadsTheBorderlessWindow()
   {
     var program = typeof(MainForm).Assembly.GetType("TrainerConsole.Program");
     program.GetMethod("TrySetCursorsDotHandToSystemHandCursor", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
     var systemHandCursor = (Cursor)program.GetField("SystemHandCursor", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+    Assert.True(program.GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).IsDefined(typeof(STAThreadAttribute)));
     using (var form = ShownMainForm())
     {
       Assert.NotEqual(IntPtr.Zero, systemHandCursor.Handle);
@@ -201,9 +202,11 @@ public class JobTests
   }
 
   [Fact]
-  public void Exit_ClosesTheApplicationsForms()
+  public void Exit_StopsTheSongAndClosesTheApplicationsForms()
   {
-    Click(ShownMainForm(), "Exitbutton");
+    var form = ShownMainForm();
+    var output = StandInOutput(() => Click(form, "Exitbutton"));
+    Assert.Contains("ufmod stand-in: stopped", output);
     Assert.Empty(Application.OpenForms);
   }
 

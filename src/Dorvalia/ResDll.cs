@@ -9,7 +9,7 @@ public static class ResDll
   /// <summary>
   /// The program's own folder under the temp folder, where the embedded DLLs are written out.
   /// </summary>
-  private static readonly string Folder = Path.Combine(Path.GetTempPath(), "TrainerConsole");
+  public static readonly string Folder = Path.Combine(Path.GetTempPath(), "TrainerConsole");
 
   public static void ExtractDll(string name, byte[] bytes)
   {
