@@ -8,7 +8,7 @@ using TrainerConsole.Properties;
 namespace TrainerConsole;
 public partial class MainForm : Form
 {
-  private Button Maxbutton;
+  private Button Minbutton;
 
   private Button Exitbutton;
 
@@ -52,7 +52,7 @@ public partial class MainForm : Form
     pictureBox2 = new PictureBox();
     picDisplay = new PictureBox();
     Pauseplaybutton = new Button();
-    Maxbutton = new Button();
+    Minbutton = new Button();
     ((ISupportInitialize)pictureBox2).BeginInit();
     ((ISupportInitialize)picDisplay).BeginInit();
     SuspendLayout();
@@ -155,19 +155,19 @@ public partial class MainForm : Form
     Pauseplaybutton.TabIndex = 8;
     Pauseplaybutton.UseVisualStyleBackColor = true;
     Pauseplaybutton.Click += Pauseplaybutton_Click;
-    Maxbutton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-    Maxbutton.FlatAppearance.BorderSize = 0;
-    Maxbutton.FlatAppearance.MouseDownBackColor = Color.FromArgb(87, 142, 203);
-    Maxbutton.FlatAppearance.MouseOverBackColor = Color.FromArgb(74, 99, 127);
-    Maxbutton.FlatStyle = FlatStyle.Flat;
-    Maxbutton.Image = Resources.minmin;
-    Maxbutton.Location = new Point(625, 9);
-    Maxbutton.Margin = new Padding(0);
-    Maxbutton.Name = "Maxbutton";
-    Maxbutton.Size = new Size(46, 49);
-    Maxbutton.TabIndex = 5;
-    Maxbutton.UseVisualStyleBackColor = true;
-    Maxbutton.Click += Minbutton_Click;
+    Minbutton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+    Minbutton.FlatAppearance.BorderSize = 0;
+    Minbutton.FlatAppearance.MouseDownBackColor = Color.FromArgb(87, 142, 203);
+    Minbutton.FlatAppearance.MouseOverBackColor = Color.FromArgb(74, 99, 127);
+    Minbutton.FlatStyle = FlatStyle.Flat;
+    Minbutton.Image = Resources.minmin;
+    Minbutton.Location = new Point(625, 9);
+    Minbutton.Margin = new Padding(0);
+    Minbutton.Name = "Minbutton";
+    Minbutton.Size = new Size(46, 49);
+    Minbutton.TabIndex = 5;
+    Minbutton.UseVisualStyleBackColor = true;
+    Minbutton.Click += Minbutton_Click;
     AutoScaleDimensions = new SizeF(9f, 20f);
     AutoScaleMode = AutoScaleMode.Font;
     BackColor = Color.Black;
@@ -180,7 +180,7 @@ public partial class MainForm : Form
     Controls.Add(Aboutbutton);
     Controls.Add(Exitbutton);
     Controls.Add(button1);
-    Controls.Add(Maxbutton);
+    Controls.Add(Minbutton);
     ForeColor = Color.White;
     FormBorderStyle = FormBorderStyle.None;
     MaximizeBox = false;

@@ -193,7 +193,7 @@ public class JobTests
   {
     using (var form = ShownMainForm())
     {
-      Click(form, "Maxbutton");
+      Click(form, "Minbutton");
       // The window manager iconifies the window, and Mono reads the state back from it.
       for (var wait = DateTime.Now.AddSeconds(5); form.WindowState != FormWindowState.Minimized && DateTime.Now < wait;)
         Application.DoEvents();
