@@ -7,7 +7,6 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
-using TrainerConsole;
 
 namespace TrainerConsole
 {
@@ -41,14 +40,13 @@ namespace TrainerConsole
     /// Each timer tick draws a frame onto a new bitmap sized to picDisplay. The previous image is
     /// disposed so old bitmaps do not wait for the finalizer.
     /// </summary>
-    public void stasz()
+    public void DrawStars()
     {
       _StarClass.Advance();
-      var btmp = new Bitmap(picDisplay.Width, picDisplay.Height);
-      var co = Color.FromArgb(255, Color.Lime);
-      _StarClass.Render(btmp, co);
+      var bitmap = new Bitmap(picDisplay.Width, picDisplay.Height);
+      _StarClass.Render(bitmap, Color.Lime);
       picDisplay.Image?.Dispose();
-      picDisplay.Image = btmp;
+      picDisplay.Image = bitmap;
     }
     #endregion
     private void PlaySoundufMod()
@@ -132,14 +130,14 @@ namespace TrainerConsole
     private void Aboutbutton_Click(object sender, EventArgs e)
     {
 
-      using (var yn = new AboutForm("Test"))
+      using (var aboutForm = new AboutForm("Test"))
       {
-        yn.ShowDialog();
+        aboutForm.ShowDialog();
       }
     }
     private void timer_Tick(object sender, EventArgs e)
     {
-      stasz();
+      DrawStars();
     }
 
     private void MainForm_MouseMove(object sender, MouseEventArgs e)
@@ -172,9 +170,9 @@ namespace TrainerConsole
 
     private void button2_Click(object sender, EventArgs e)
     {
-      using (var yn = new TestForm())
+      using (var testForm = new TestForm())
       {
-        yn.ShowDialog();
+        testForm.ShowDialog();
       }
     }
 
