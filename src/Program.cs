@@ -46,17 +46,17 @@ internal static class Program
 
   private static string LoadUnmanagedLibraryFromResource(Assembly assembly)
   {
-    var DLLfun = string.Empty;
+    var dllPath = string.Empty;
 
     var executingAssembly = Assembly.GetExecutingAssembly();
     using (var manifestResourceStream = executingAssembly.GetManifestResourceStream("TrainerConsole." + "BASSMOD.dll"))
     {
-      var rawAssembly = new BinaryReader(manifestResourceStream).ReadBytes((int)manifestResourceStream.Length);
-      DLLfun = Path.Combine(Path.GetDirectoryName(assembly.Location), "BASSMOD.dll");
-      File.WriteAllBytes(DLLfun, rawAssembly);
+      var bytes = new BinaryReader(manifestResourceStream).ReadBytes((int)manifestResourceStream.Length);
+      dllPath = Path.Combine(Path.GetDirectoryName(assembly.Location), "BASSMOD.dll");
+      File.WriteAllBytes(dllPath, bytes);
     }
     LoadLibrary("BASSMOD.dll");
-    return DLLfun;
+    return dllPath;
   }
 
   private static Assembly LoadManagedLibraryFromResource(object sender, ResolveEventArgs e)
