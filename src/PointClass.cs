@@ -15,9 +15,9 @@ public static class PointClass
     {
       // The square root spreads points evenly over the disc's area; a linear radius would crowd
       // them toward the centre.
-      var num1 = Math.Sqrt(rand.Next() / 2147483647.0) * rMax;
-      var num2 = rand.Next() / 2147483647.0 * 2.0 * Math.PI;
-      points.Add(new Point((int)(num1 * Math.Cos(num2)), (int)(num1 * Math.Sin(num2))));
+      var radius = Math.Sqrt(rand.Next() / (double)int.MaxValue) * rMax;
+      var angle = rand.Next() / (double)int.MaxValue * 2.0 * Math.PI;
+      points.Add(new Point((int)(radius * Math.Cos(angle)), (int)(radius * Math.Sin(angle))));
     }
 
     return points;
