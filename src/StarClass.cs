@@ -23,14 +23,14 @@ public class StarClass
 
   private Star GetRandomStar(bool randomSize = true)
   {
-    var initialValue = 1.0;
+    var size = 1.0;
     if (randomSize)
-      initialValue += rand.NextDouble() * 5.0;
+      size += rand.NextDouble() * 5.0;
     return new Star()
     {
       x = rand.NextDouble(),
       y = rand.NextDouble(),
-      size = initialValue
+      size = size
     };
   }
 
@@ -53,9 +53,7 @@ public class StarClass
 
   public void Render(Bitmap bmp, Color? starColor = null)
   {
-    var color = starColor;
-    var color1 = color ?? Color.White;
-    using (var solidBrush = new SolidBrush(color1))
+    using (var solidBrush = new SolidBrush(starColor ?? Color.White))
     {
       using (var graphics = Graphics.FromImage(bmp))
       {
@@ -68,9 +66,9 @@ public class StarClass
           var y = (float)star.y * bmp.Height;
           // The radius is size minus 1, so initial sizes from 1 to 6 give radii from 0 to 5
           // pixels.
-          var num1 = (float)star.size - 1f;
-          var num2 = num1 * 2f;
-          graphics.FillEllipse(solidBrush, x - num1, y - num1, num2, num2);
+          var radius = (float)star.size - 1f;
+          var diameter = radius * 2f;
+          graphics.FillEllipse(solidBrush, x - radius, y - radius, diameter, diameter);
         }
       }
     }
