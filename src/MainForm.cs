@@ -68,13 +68,13 @@ namespace TrainerConsole
 
         using (var stream = assembly.GetManifestResourceStream("TrainerConsole." + "external.xm"))
         {
-          var ar = new byte[stream.Length - 1];
-          stream.Read(ar, 0, ar.Length);
+          var bytes = new byte[stream.Length - 1];
+          stream.Read(bytes, 0, bytes.Length);
           stream.Close();
           CallClass.BASSMOD_Init(0, 44100, CallClass.BASSInit.BASS_DEVICE_DEFAULT);
           CallClass.BASSMOD_MusicLoad(true,
-            Marshal.StringToHGlobalAnsi(Encoding.Default.GetString(ar)), 0,
-            ar.Length,
+            Marshal.StringToHGlobalAnsi(Encoding.Default.GetString(bytes)), 0,
+            bytes.Length,
             CallClass.BASSMusic.BASS_MUSIC_LOOP);
           CallClass.BASSMOD_MusicPlay();
           CallClass.BASSMOD_MusicSetVolume(1, 0);
