@@ -44,11 +44,11 @@ public partial class TestForm : Form
         var w = 120;
         graphics.DrawRectangle(pen, new Rectangle(1, 1, Width - 2, Height - 2));
 
-        var num = 20;
+        var count = 20;
         // A radius of w-1 with an offset of w keeps every 1x1 mark inside the square from 0 to
         // 240, centred at (120,120).
-        var randomPoints = PointClass.GetRandomPoints(w - 1, num);
-        for (int i = 0; i < num; ++i)
+        var randomPoints = PointClass.GetRandomPoints(w - 1, count);
+        for (int i = 0; i < count; ++i)
           graphics.DrawRectangle(pen, new Rectangle(randomPoints[i].X + w, randomPoints[i].Y + w, 1, 1));
       }
     }
