@@ -29,7 +29,7 @@ public partial class MainForm : Form
   private PictureBox pictureBox2;
 
   private IContainer components;
-  #region WindowFrom
+  #region Windows Form
   [DebuggerNonUserCode]
   protected override void Dispose(bool disposing)
   {
